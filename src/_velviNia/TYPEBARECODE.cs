@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+namespace _velviNia
+{
+    /// <summary>
+    /// EnumMember attributes are present but the enum has no DataContract attribute.
+    /// </summary>
+    public enum TYPEBARECODE
+    {
+        [EnumMemberAttribute(Value = "1")]
+        Code128 = 1,
+        [EnumMemberAttribute(Value = "2")]
+        Code2_5 = 2,
+    }   
+}
