@@ -109,7 +109,7 @@ namespace _velviNia
         public double lon { get; set; }
     }
 
-    [DataContract(Name = "")]
+    [DataContract]
     public class OutputObject
     {
         [DataMember(Order = 1)]

@@ -52,6 +52,17 @@ namespace _velviNia.Tests
         }
 
         [Fact]
+        public void StoreLocatorErrorOutputTravelsAsJson()
+        {
+            var text = Wire.Json(new OutputObject { errorCode = 900, messageToDisplay = "Unknown key", succes = false }, out var back);
+
+            Assert.Equal("{\"errorCode\":900,\"messageToDisplay\":\"Unknown key\",\"succes\":false}", text);
+            Assert.Equal(900, back.errorCode);
+            Assert.Equal("Unknown key", back.messageToDisplay);
+            Assert.False(back.succes);
+        }
+
+        [Fact]
         public void ShopTravelsWithScheduleServicesAndLanguages()
         {
             var shop = new NTSHOP
