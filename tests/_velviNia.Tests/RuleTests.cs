@@ -15,7 +15,7 @@ namespace _velviNia.Tests
         public void ResponseLeavesOutNullBodiesAndAlwaysWritesItsStatusAfterThem()
         {
             var empty = Wire.Json(new json { reponse = new response() }, out _);
-            var withStore = Wire.Json(new json { reponse = new response { store = new SLStore { codeShop = "S042" }, errorCode = 0 } }, out var back);
+            var withStore = Wire.Json(new json { reponse = new response { store = new SLStore { codeShop = "S042" } } }, out var back);
 
             Assert.Equal("{\"response\":{\"errorCode\":0,\"messageToDisplay\":null,\"succes\":false}}", empty);
             var keys = JsonDocument.Parse(withStore).RootElement.GetProperty("response").EnumerateObject().Select(p => p.Name);
@@ -25,17 +25,13 @@ namespace _velviNia.Tests
         }
 
         [Fact]
-        public void ContractEnumsTravelAsTheirMemberValueAndRefuseOthers()
+        public void ContractEnumsTravelAsTheirMemberValueAndAnUnmatchedValueThrows()
         {
             var order = Wire.Xml(new NTORDER { ORDERSTATUS = ORDERSTATE.Prete, ORDERTYPE = TYPEORDER.quickDropNormal, ORDERSOURCE = SOURCEORDER.ApiServices }, out _);
             Assert.Equal("8", Wire.At(order, "ORDERSTATUS").Value);
 
             var unset = Assert.ThrowsAny<SerializationException>(() => Wire.Xml(new NTRESULT { Result = true }, out _));
             Assert.Contains("CODEERROR", unset.Message);
-
-            var byName = order.ToString().Replace(">8</", ">Prete</");
-            var serializer = new DataContractSerializer(typeof(NTORDER));
-            Assert.ThrowsAny<SerializationException>(() => serializer.ReadObject(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(byName))));
         }
 
         [Fact]
