@@ -2,9 +2,7 @@ using System.Runtime.Serialization;
 
 namespace _velviNia
 {
-    /// <summary>
-    /// EnumMember attributes are present but the enum has no DataContract attribute.
-    /// </summary>
+    [DataContract]
     public enum TYPEBARECODE
     {
         [EnumMemberAttribute(Value = "1")]

@@ -43,10 +43,7 @@ namespace _velviNiaAPI5net
         public CompanyTag company { get; set; }
     }
 
-    /// <summary>
-    /// There is no DataContract attribute, so the DataMember attributes have no effect and the
-    /// serializer writes every public property.
-    /// </summary>
+    [DataContract]
     public class EmployeeTag
     {
         [DataMember(Order = 0)]
@@ -57,9 +54,7 @@ namespace _velviNiaAPI5net
         public string lastName { get; set; }
     }
 
-    /// <summary>
-    /// As with EmployeeTag, there is no DataContract, so every public member is serialized.
-    /// </summary>
+    [DataContract]
     public class CompanyTag
     {
         [DataMember(Order = 0)]

@@ -120,7 +120,8 @@ namespace _velviNia.Tests
             Assert.Equal(new[] { "8", "1", "2", "3", "3" },
                 new[] { "ORDERSTATUS", "CONVEYORTYPE", "STATUSPAYMENT", "ORDERTYPE", "ORDERSOURCE" }.Select(n => Wire.At(xml, n).Value));
             Assert.Equal("2", Wire.At(xml, "TYPPE").Value);
-            Assert.Equal("Code2_5", Wire.At(xml, "BARCODETYPE").Value);
+            Assert.Equal("2", Wire.At(xml, "BARCODETYPE").Value);
+            Assert.Equal(TYPEBARECODE.Code2_5, back.TICKET.BARCODETYPE);
             Assert.Equal("stain", Wire.At(Wire.At(xml, "NTORDERDETAIL"), "COMMMENT").Value);
             Assert.Equal(ORDERSTATE.Prete, back.ORDERSTATUS);
             Assert.Equal(SOURCEORDER.website, back.ORDERSOURCE);
@@ -307,11 +308,12 @@ namespace _velviNia.Tests
                 b2bCustomerid = 2,
                 uniformes = new List<uniformeB2B> { new uniformeB2B { id = 1, status = 'A' }, new uniformeB2B { id = 2, washing_max = 50 } },
             }, out var employee);
-            var tagXml = Wire.Xml(new tag { id = "T1", employee = new EmployeeTag { id = "5", lastName = "Durand" }, company = new CompanyTag { id = "2", name = "Acme" } }, out var tag);
+            var tagXml = Wire.Xml(new tag { id = "T1", employee = new EmployeeTag { id = "5", firstName = "Ana", lastName = "Durand" }, company = new CompanyTag { id = "2", name = "Acme" } }, out var tag);
 
             Assert.Equal("http://schemas.datacontract.org/2004/07/_velviNiaAPI5net", cardXml.Name.NamespaceName);
             Assert.Equal(2, Wire.At(employeeXml, "uniformes").Elements().Count());
-            Assert.Equal("Durand", Wire.At(tagXml, "lastName").Value);
+            Assert.Equal(new[] { "id", "firstName", "lastName" }, Wire.Names(Wire.At(tagXml, "employee")));
+            Assert.Equal(new[] { "id", "name" }, Wire.Names(Wire.At(tagXml, "company")));
             Assert.Equal('P', card.card_type);
             Assert.Equal(12.5m, card.card_balance);
             Assert.Equal("t0k", login.access_token);

@@ -73,15 +73,12 @@ namespace _velviNia.Tests
         {
             var error = Wire.Xml(new ErrorData("Timeout", "store service"), out var backError);
             var order = Wire.Xml(new orderuser { id = "501", datetck = new DateTime(2026, 12, 14) }, out var backOrder);
-            var tag = Wire.Xml(new tag { employee = new EmployeeTag { id = "5" }, company = new CompanyTag { id = "2" } }, out _);
 
             Assert.Equal(new[] { "reason", "detailedinformation" }, Wire.Names(error));
             Assert.Equal("Timeout", backError.reason);
             Assert.Equal("store service", backError.detailedinformation);
             Assert.DoesNotContain("datetck", Wire.Names(order));
             Assert.Equal(DateTime.MinValue, backOrder.datetck);
-            Assert.Equal(new[] { "firstName", "id", "lastName" }, Wire.Names(Wire.At(tag, "employee")));
-            Assert.Equal(new[] { "id", "name" }, Wire.Names(Wire.At(tag, "company")));
         }
     }
 }
