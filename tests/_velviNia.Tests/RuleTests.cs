@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text.Json;
-using _velviNiaAPI5net;
 using Xunit;
 
 namespace _velviNia.Tests
