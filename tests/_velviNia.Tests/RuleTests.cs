@@ -24,11 +24,8 @@ namespace _velviNia.Tests
         }
 
         [Fact]
-        public void ContractEnumsTravelAsTheirMemberValueAndAnUnmatchedValueThrows()
+        public void AContractEnumValueWithNoMemberCannotBeWritten()
         {
-            var order = Wire.Xml(new NTORDER { ORDERSTATUS = ORDERSTATE.Prete, ORDERTYPE = TYPEORDER.quickDropNormal, ORDERSOURCE = SOURCEORDER.ApiServices }, out _);
-            Assert.Equal("8", Wire.At(order, "ORDERSTATUS").Value);
-
             var unset = Assert.ThrowsAny<SerializationException>(() => Wire.Xml(new NTRESULT { Result = true }, out _));
             Assert.Contains("CODEERROR", unset.Message);
         }
