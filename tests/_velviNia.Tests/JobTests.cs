@@ -54,10 +54,10 @@ namespace _velviNia.Tests
         [Fact]
         public void StoreLocatorErrorOutputTravelsAsJson()
         {
-            var text = Wire.Json(new OutputObject { errorCode = 900, messageToDisplay = "Unknown key", succes = false }, out var back);
+            var text = Wire.Json(new OutputObject { errorCode = (int)errorAPI.APIKEYnofound, messageToDisplay = "Unknown key", succes = false }, out var back);
 
             Assert.Equal("{\"errorCode\":900,\"messageToDisplay\":\"Unknown key\",\"succes\":false}", text);
-            Assert.Equal(900, back.errorCode);
+            Assert.Equal((int)errorAPI.APIKEYnofound, back.errorCode);
             Assert.Equal("Unknown key", back.messageToDisplay);
             Assert.False(back.succes);
         }

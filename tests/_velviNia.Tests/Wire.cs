@@ -34,8 +34,7 @@ namespace _velviNia.Tests
 
         public static T ReadJson<T>(string json)
         {
-            var serializer = new DataContractJsonSerializer(typeof(T));
-            return (T)serializer.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
+            return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
         }
 
         /// <summary>Local names of the child elements, in the order they were written.</summary>
